@@ -1,0 +1,21 @@
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tencent.Smtt.Export.External.Interfaces {
+	/// <summary>
+	/// <para>Specify the zoom density when using the built in zoom mechanism in WebView. This provides a high level abstraction for the specification of the desired font size, avoiding dependence on the screen characteristics (I.e. density).</para>
+	/// </summary>
+	/// <java-name>com/tencent/smtt/export/external/interfaces/IX5WebSettings$ZoomDensity</java-name>
+		public enum X5WebSettingsZoomDensity {
+		/// <summary>
+		/// All three members share the value 0, so they cannot be told apart by number in switch
+		/// statements or comparisons; only the registered Java name separates them.
+		/// </summary>
+		[global::Android.Runtime.Register ("CLOSE", "()Lcom/tencent/smtt/export/external/interfaces/IX5WebSettings$ZoomDensity;", "")]
+		Close = 0,
+		[global::Android.Runtime.Register ("FAR", "()Lcom/tencent/smtt/export/external/interfaces/IX5WebSettings$ZoomDensity;", "")]
+		Far = 0,
+		[global::Android.Runtime.Register ("MEDIUM", "()Lcom/tencent/smtt/export/external/interfaces/IX5WebSettings$ZoomDensity;", "")]
+		Medium = 0,
+	}
+}
