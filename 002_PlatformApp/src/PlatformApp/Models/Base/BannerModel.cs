@@ -1,0 +1,9 @@
+/*
+ * One banner of the cached banner list.
+ */
+namespace PlatformApp.Models.Base
+{
+    public class BannerModel
+    {
+    }
+}

@@ -1,0 +1,100 @@
+/*
+ * Stand-in for Acr.UserDialogs (not served by NuGet): alerts, confirmations and the loading mask
+ * are shown through the current Xamarin.Forms page (DisplayAlert and IsBusy), which the platform
+ * turns into its dialogs.
+ */
+namespace Acr.UserDialogs
+{
+    using System;
+    using System.Linq;
+    using System.Threading.Tasks;
+    using Xamarin.Forms;
+
+    public enum MaskType { None, Clear, Black, Gradient }
+
+    public class ConfirmConfig
+    {
+        public string Title { get; set; }
+        public string Message { get; set; }
+        public string OkText { get; set; } = "Ok";
+        public string CancelText { get; set; } = "Cancel";
+        public Action<bool> OnAction { get; set; }
+
+        public ConfirmConfig UseYesNo()
+        {
+            OkText = "Yes";
+            CancelText = "No";
+            return this;
+        }
+
+        public ConfirmConfig SetOkText(string text) { OkText = text; return this; }
+        public ConfirmConfig SetCancelText(string text) { CancelText = text; return this; }
+        public ConfirmConfig SetAction(Action<bool> action) { OnAction = action; return this; }
+    }
+
+    public interface IUserDialogs
+    {
+        IDisposable Alert(string message, string title = null, string okText = null);
+        IDisposable Confirm(ConfirmConfig config);
+        void ShowLoading(string title = null, MaskType? maskType = null);
+        void HideLoading();
+    }
+
+    public static class UserDialogs
+    {
+        public static IUserDialogs Instance { get; set; } = new FormsUserDialogs();
+
+        public static void Init(Android.Content.Context activity)
+        {
+        }
+
+        sealed class FormsUserDialogs : IUserDialogs
+        {
+            static Page CurrentPage
+            {
+                get
+                {
+                    var page = Application.Current?.MainPage;
+                    while (page is NavigationPage navigation && navigation.CurrentPage != null)
+                        page = navigation.CurrentPage;
+                    return page;
+                }
+            }
+
+            public IDisposable Alert(string message, string title = null, string okText = null)
+            {
+                CurrentPage?.DisplayAlert(title, message, okText ?? "Ok");
+                return new Closer(null);
+            }
+
+            public IDisposable Confirm(ConfirmConfig config)
+            {
+                var page = CurrentPage;
+                page?.DisplayAlert(config.Title, config.Message, config.OkText, config.CancelText)
+                    .ContinueWith(t => config.OnAction?.Invoke(t.Result), TaskContinuationOptions.OnlyOnRanToCompletion);
+                return new Closer(null);
+            }
+
+            public void ShowLoading(string title = null, MaskType? maskType = null)
+            {
+                var page = CurrentPage;
+                if (page != null)
+                    page.IsBusy = true;
+            }
+
+            public void HideLoading()
+            {
+                var page = CurrentPage;
+                if (page != null)
+                    page.IsBusy = false;
+            }
+        }
+
+        sealed class Closer : IDisposable
+        {
+            readonly Action close;
+            public Closer(Action close) { this.close = close; }
+            public void Dispose() => close?.Invoke();
+        }
+    }
+}

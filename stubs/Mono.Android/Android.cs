@@ -1,0 +1,34 @@
+/*
+ * Stand-in for the Android framework classes that the project's code uses: plain peers of Java
+ * objects of the host, with only the members that the code calls.
+ */
+namespace Android.OS
+{
+    using System;
+    using Android.Runtime;
+
+    [Register("android/os/Bundle", DoNotGenerateAcw = true)]
+    public sealed class Bundle : Java.Lang.Object
+    {
+        public Bundle() { }
+        internal Bundle(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+}
+
+namespace Android.Content
+{
+    using System;
+    using Android.Runtime;
+
+    [Register("android/content/Context", DoNotGenerateAcw = true)]
+    public abstract class Context : Java.Lang.Object
+    {
+        protected Context() { }
+        protected Context(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    internal sealed class ContextInvoker : Context
+    {
+        public ContextInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+}
