@@ -64,7 +64,7 @@ namespace Acr.UserDialogs
             public IDisposable Alert(string message, string title = null, string okText = null)
             {
                 CurrentPage?.DisplayAlert(title, message, okText ?? "Ok");
-                return new Closer(null);
+                return Closer.Nothing;
             }
 
             public IDisposable Confirm(ConfirmConfig config)
@@ -72,7 +72,7 @@ namespace Acr.UserDialogs
                 var page = CurrentPage;
                 page?.DisplayAlert(config.Title, config.Message, config.OkText, config.CancelText)
                     .ContinueWith(t => config.OnAction?.Invoke(t.Result), TaskContinuationOptions.OnlyOnRanToCompletion);
-                return new Closer(null);
+                return Closer.Nothing;
             }
 
             public void ShowLoading(string title = null, MaskType? maskType = null)
@@ -90,11 +90,11 @@ namespace Acr.UserDialogs
             }
         }
 
+        /// <summary>A shown page dialog can't be closed from code, so disposing does nothing.</summary>
         sealed class Closer : IDisposable
         {
-            readonly Action close;
-            public Closer(Action close) { this.close = close; }
-            public void Dispose() => close?.Invoke();
+            public static readonly Closer Nothing = new Closer();
+            public void Dispose() { }
         }
     }
 }

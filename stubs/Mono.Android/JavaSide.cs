@@ -108,8 +108,6 @@ namespace Android.Runtime
             }
         }
 
-        internal static object Keep(IntPtr handle) => handle;
-
         static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
         static int scanned;
 

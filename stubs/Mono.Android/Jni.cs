@@ -182,7 +182,7 @@ namespace Java.Interop
         public void SetValue(string encodedMember, IJavaPeerable self, int value) => Set(encodedMember, self, value);
         public void SetValue(string encodedMember, IJavaPeerable self, long value) => Set(encodedMember, self, value);
         public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Set(encodedMember, self, value);
-        public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => Set(encodedMember, self, JavaSide.Keep(value.Handle));
+        public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => Set(encodedMember, self, value.Handle);
     }
 
     public sealed class JniStaticFields
@@ -207,7 +207,7 @@ namespace Java.Interop
         public JniObjectReference GetObjectValue(string encodedMember) => new JniObjectReference((IntPtr)Get(encodedMember));
         public void SetValue(string encodedMember, int value) => Set(encodedMember, value);
         public void SetValue(string encodedMember, bool value) => Set(encodedMember, value);
-        public void SetValue(string encodedMember, JniObjectReference value) => Set(encodedMember, JavaSide.Keep(value.Handle));
+        public void SetValue(string encodedMember, JniObjectReference value) => Set(encodedMember, value.Handle);
     }
 }
 

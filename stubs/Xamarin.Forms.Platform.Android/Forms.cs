@@ -37,8 +37,6 @@ namespace Xamarin.Forms
 
         sealed class AndroidPlatformServices : IPlatformServices
         {
-            readonly SynchronizationContext mainThread = SynchronizationContext.Current;
-
             public bool IsInvokeRequired => false;
             public string RuntimePlatform => Device.Android;
             public OSAppTheme RequestedTheme => OSAppTheme.Light;
@@ -89,7 +87,7 @@ namespace Xamarin.Forms
         /// <summary>The app's own files folder, where Forms keeps its image cache.</summary>
         sealed class AppFiles : IIsolatedStorageFile
         {
-            static readonly string Root = Path.Combine(Path.GetTempPath(), "PlatformApp.files");
+            internal static readonly string Root = Path.Combine(Path.GetTempPath(), "PlatformApp.files");
             static string Full(string path) => Path.Combine(Root, path);
 
             public Task CreateDirectoryAsync(string path) { Directory.CreateDirectory(Full(path)); return Task.CompletedTask; }
@@ -115,7 +113,7 @@ namespace Xamarin.Forms
         /// <summary>Keeps Application.Properties in the app's files folder, as JSON.</summary>
         sealed class AndroidDeserializer : IDeserializer
         {
-            static readonly string PropertyStore = Path.Combine(Path.GetTempPath(), "PlatformApp.files", "PropertyStore.json");
+            static readonly string PropertyStore = Path.Combine(AppFiles.Root, "PropertyStore.json");
 
             public Task<IDictionary<string, object>> DeserializePropertiesAsync()
             {
