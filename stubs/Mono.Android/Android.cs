@@ -32,3 +32,13 @@ namespace Android.Content
         public ContextInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }
+
+namespace Android.Content
+{
+    using Android.Runtime;
+
+    [Register("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
+    public interface ISharedPreferences : IJavaObject, Java.Interop.IJavaPeerable
+    {
+    }
+}

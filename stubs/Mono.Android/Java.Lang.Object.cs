@@ -141,4 +141,15 @@ namespace Java.Lang
         internal Long(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         public long LongValue() => (long)JavaSide.Get(Handle).Value;
     }
+
+    [Register("java/lang/Enum", DoNotGenerateAcw = true)]
+    public abstract class Enum : Object
+    {
+        protected Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    [Register("java/lang/Cloneable", DoNotGenerateAcw = true)]
+    public interface ICloneable : IJavaObject, IJavaPeerable
+    {
+    }
 }

@@ -209,6 +209,73 @@ namespace Java.Interop
         public void SetValue(string encodedMember, bool value) => Set(encodedMember, value);
         public void SetValue(string encodedMember, JniObjectReference value) => Set(encodedMember, value.Handle);
     }
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method, AllowMultiple = false)]
+    public sealed class JavaTypeParametersAttribute : Attribute
+    {
+        public JavaTypeParametersAttribute(string[] typeParameters) { TypeParameters = typeParameters; }
+        public string[] TypeParameters { get; }
+    }
+
+    /// <summary>Joins C# events to one Java listener implementor that is handed to Java once.</summary>
+    public static class EventHelper
+    {
+        public static void AddEventHandler<TInterface, TImplementor>(ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            var current = implementor?.Target as TImplementor;
+            if (current == null)
+            {
+                current = creator();
+                implementor = new WeakReference(current, true);
+                setListener(current);
+            }
+            add(current);
+        }
+
+        public static void RemoveEventHandler<TInterface, TImplementor>(ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            if (!(implementor?.Target is TImplementor current))
+                return;
+            remove(current);
+            if (empty(current))
+            {
+                unsetListener(current);
+                implementor = null;
+                current.Dispose();
+            }
+        }
+    }
+
+    /// <summary>The Java-to-C# type lookups that bindings register for their packages.</summary>
+    public static class TypeManager
+    {
+        static readonly System.Collections.Generic.Dictionary<string, Converter<string, Type>> packages = new System.Collections.Generic.Dictionary<string, Converter<string, Type>>();
+
+        public static void RegisterPackages(string[] packageNames, Converter<string, Type>[] lookups)
+        {
+            lock (packages)
+                for (int i = 0; i < packageNames.Length; i++)
+                    packages[packageNames[i]] = lookups[i];
+        }
+
+        /// <summary>Finds "javaName:managedName" for a Java class in a sorted mapping table.</summary>
+        public static string LookupTypeMapping(string[] mappings, string javaType)
+        {
+            int index = Array.BinarySearch(mappings, javaType + ":", Comparer.Instance);
+            return index < 0 ? null : mappings[index].Substring(javaType.Length + 1);
+        }
+
+        sealed class Comparer : System.Collections.Generic.IComparer<string>
+        {
+            public static readonly Comparer Instance = new Comparer();
+            public int Compare(string entry, string key)
+            {
+                var name = entry.Substring(0, entry.IndexOf(':') + 1);
+                return string.CompareOrdinal(name, key.Substring(0, key.IndexOf(':') + 1));
+            }
+        }
+    }
 }
 
 namespace Android.Runtime
@@ -310,6 +377,7 @@ namespace Android.Runtime
 
         public static void CallVoidMethod(IntPtr self, IntPtr method) => Call(self, method, new object[0]);
         public static void CallVoidMethod(IntPtr self, IntPtr method, JValue* args) => Call(self, method, Args(method, args));
+        public static bool CallBooleanMethod(IntPtr self, IntPtr method) => (bool)Call(self, method, new object[0]);
         public static bool CallBooleanMethod(IntPtr self, IntPtr method, JValue* args) => (bool)Call(self, method, Args(method, args));
 
         public static IntPtr StartCreateInstance(string jniClassName, string signature, params JValue[] args)
@@ -365,6 +433,12 @@ namespace Android.Runtime
         }
 
         public static IntPtr ToLocalJniHandle(IDictionary<K, V> dictionary) => JavaSide.ToHandle(dictionary);
+    }
+
+    /// <summary>A C# stream handed to Java as a java.io.OutputStream object.</summary>
+    public static class OutputStreamAdapter
+    {
+        public static IntPtr ToLocalJniHandle(System.IO.Stream stream) => stream == null ? IntPtr.Zero : JavaSide.NewObject("java/io/OutputStream", stream);
     }
 
     public static class JavaList<T>

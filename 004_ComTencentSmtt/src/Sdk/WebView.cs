@@ -46,7 +46,7 @@ namespace Com.Tencent.Smtt.Sdk
         /// the handler getter that registers an override.
         /// </summary>
         [Register ("computeHorizontalScrollExtent", "()I", "GetComputeHorizontalScrollExtentHandler")]
-        public virtual int ComputeHorizontalScrollExtent ()
+        public virtual unsafe int ComputeHorizontalScrollExtent ()
         {
             // InvokeVirtualInt32Method calls the Java method virtually, so a Java subclass
             // override runs as well. Subclass callers in C# that call base end up here.
@@ -68,7 +68,7 @@ namespace Com.Tencent.Smtt.Sdk
         }
 #pragma warning disable 0169
         [Register ("computeHorizontalScrollOffset", "()I", "GetComputeHorizontalScrollOffsetHandler")]
-        public virtual int ComputeHorizontalScrollOffset ()
+        public virtual unsafe int ComputeHorizontalScrollOffset ()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method ("computeHorizontalScrollOffset.()I", this, null);
         }
@@ -88,7 +88,7 @@ namespace Com.Tencent.Smtt.Sdk
         }
 #pragma warning disable 0169
         [Register ("computeHorizontalScrollRange", "()I", "GetComputeHorizontalScrollRangeHandler")]
-        public virtual int ComputeHorizontalScrollRange ()
+        public virtual unsafe int ComputeHorizontalScrollRange ()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method ("computeHorizontalScrollRange.()I", this, null);
         }
@@ -112,7 +112,7 @@ namespace Com.Tencent.Smtt.Sdk
         }
 #pragma warning disable 0169
         [Register ("computeVerticalScrollRange", "()I", "GetComputeVerticalScrollRangeHandler")]
-        public virtual int ComputeVerticalScrollRange ()
+        public virtual unsafe int ComputeVerticalScrollRange ()
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method ("computeVerticalScrollRange.()I", this, null);
         }

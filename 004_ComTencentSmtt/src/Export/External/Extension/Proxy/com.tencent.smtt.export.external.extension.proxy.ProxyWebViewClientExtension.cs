@@ -85,7 +85,7 @@ namespace Com.Tencent.Smtt.Export.External.Extension.Proxy {
 		static Delegate cb_onSetButtonStatus_ZZ;
 		static Delegate cb_onShowListBox_arrayLjava_lang_String_arrayIarrayII;
 		static Delegate cb_onShowLongClickPopupMenu;
-		static Delegate cb_onShowMutilListBox_arrayLjava_lang_String_arrayIarrayIarrayIarrayI;
+		static Delegate cb_onShowMutilListBox_arrayLjava_lang_String_arrayIarrayIarrayI;
 		static Delegate cb_onSlidingTitleOffScreen_II;
 		static Delegate cb_onSoftKeyBoardHide_I;
 		static Delegate cb_onSoftKeyBoardShow;

@@ -4,11 +4,7 @@ using Java.Interop;
 
 namespace Com.Tencent.Tbs.Video.Interfaces {
 	/// <java-name>com/tencent/tbs/video/interfaces/IUserStateChangedListener</java-name>
-	[global::Android.Runtime.Register ("com/tencent/tbs/video/interfaces/IUserStateChangedListener", DoNotGenerateAcw=true)]
 	public partial interface IUserStateChangedListener : IJavaObject, IJavaPeerable {
-
-		void OnUserStateChanged ();
-
 	}
 
 	/// <java-name>com/tencent/tbs/video/interfaces/IUserStateChangedListener</java-name>
