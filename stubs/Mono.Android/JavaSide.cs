@@ -3,7 +3,7 @@
  * is a handle into a table of JavaInstance records. A call that reaches Java is recorded with its
  * class, JNI name, signature and arguments. A "setX"/"putX"/"addX" call stores its last argument
  * under X (keyed by the arguments before it), and a "getX"/"isX"/"hasX" call, or a field read,
- * gives back what is stored there; an object-returning call that finds nothing makes a new object
+ * gives back what is stored there; any object-returning call that finds nothing makes a new object
  * of the return type and keeps it, so the same call returns the same object again. CallBack plays
  * the Java side calling an overridden or implemented method of a C# peer.
  */
@@ -206,14 +206,14 @@ namespace Android.Runtime
             }
             var returns = Signature.ReturnType(signature);
             var property = PropertyName(name, out var isSetter);
-            if (receiver == null || property == null)
+            if (receiver == null || name == "<init>")
                 return Signature.Default(returns);
-            if (isSetter && args.Length > 0)
+            if (property != null && isSetter && args.Length > 0)
             {
                 lock (gate) receiver.Values[Key(property, args.Take(args.Length - 1))] = args[args.Length - 1];
                 return Signature.Default(returns);
             }
-            return Read(receiver, Key(property, args), returns);
+            return Read(receiver, Key(property ?? name, args), returns);
         }
 
         internal static object ReadField(string className, IntPtr self, string field, string type)
@@ -280,7 +280,7 @@ namespace Android.Runtime
                 throw new InvalidOperationException("No C# peer for " + target);
             var (register, declaringType) = FindRegistration(peer.GetType(), javaName, args.Length);
             var connector = register.Connector.Split(new[] { ':' }, 2);
-            var handlerType = connector.Length > 1 ? Type.GetType(connector[1].Trim(), true) : declaringType;
+            var handlerType = connector.Length > 1 ? Type.GetType(connector[1].Trim().Replace('/', '+'), true) : declaringType;
             var getter = FindHandlerGetter(handlerType, connector[0]);
             var callback = (Delegate)getter.Invoke(null, null);
             var parameters = callback.Method.GetParameters();
