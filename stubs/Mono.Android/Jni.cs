@@ -209,6 +209,7 @@ namespace Java.Interop
         public void SetValue(string encodedMember, bool value) => Set(encodedMember, value);
         public void SetValue(string encodedMember, JniObjectReference value) => Set(encodedMember, value.Handle);
     }
+
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method, AllowMultiple = false)]
     public sealed class JavaTypeParametersAttribute : Attribute
     {
@@ -250,30 +251,16 @@ namespace Java.Interop
     /// <summary>The Java-to-C# type lookups that bindings register for their packages.</summary>
     public static class TypeManager
     {
-        static readonly System.Collections.Generic.Dictionary<string, Converter<string, Type>> packages = new System.Collections.Generic.Dictionary<string, Converter<string, Type>>();
-
+        /// <summary>Nothing to keep: JavaSide.TypeOf finds bound types by their [Register] names.</summary>
         public static void RegisterPackages(string[] packageNames, Converter<string, Type>[] lookups)
         {
-            lock (packages)
-                for (int i = 0; i < packageNames.Length; i++)
-                    packages[packageNames[i]] = lookups[i];
         }
 
-        /// <summary>Finds "javaName:managedName" for a Java class in a sorted mapping table.</summary>
+        /// <summary>The managed name in a "javaName:managedName" entry for a Java class.</summary>
         public static string LookupTypeMapping(string[] mappings, string javaType)
         {
-            int index = Array.BinarySearch(mappings, javaType + ":", Comparer.Instance);
-            return index < 0 ? null : mappings[index].Substring(javaType.Length + 1);
-        }
-
-        sealed class Comparer : System.Collections.Generic.IComparer<string>
-        {
-            public static readonly Comparer Instance = new Comparer();
-            public int Compare(string entry, string key)
-            {
-                var name = entry.Substring(0, entry.IndexOf(':') + 1);
-                return string.CompareOrdinal(name, key.Substring(0, key.IndexOf(':') + 1));
-            }
+            var entry = Array.Find(mappings, m => m.StartsWith(javaType + ":", StringComparison.Ordinal));
+            return entry?.Substring(javaType.Length + 1);
         }
     }
 }
