@@ -31,6 +31,31 @@ namespace Android.Content
     {
         public ContextInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
+
+    [Register("android/content/Intent", DoNotGenerateAcw = true)]
+    public class Intent : Java.Lang.Object
+    {
+        protected Intent(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    [Register("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+    public abstract class BroadcastReceiver : Java.Lang.Object
+    {
+        protected BroadcastReceiver(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+        public abstract void OnReceive(Context context, Intent intent);
+    }
+}
+
+namespace Android.Content.Res
+{
+    using System;
+    using Android.Runtime;
+
+    [Register("android/content/res/Configuration", DoNotGenerateAcw = true)]
+    public class Configuration : Java.Lang.Object
+    {
+        protected Configuration(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
 }
 
 namespace Android.Content

@@ -4,7 +4,8 @@
  * class, JNI name, signature and arguments. A "setX"/"putX"/"addX" call stores its last argument
  * under X (keyed by the arguments before it), and a "getX"/"isX"/"hasX" call, or a field read,
  * gives back what is stored there; any object-returning call that finds nothing makes a new object
- * of the return type and keeps it, so the same call returns the same object again. CallBack plays
+ * of the return type and keeps it, so the same call returns the same object again. A constructor
+ * keeps its arguments under "<init>". CallBack plays
  * the Java side calling an overridden or implemented method of a C# peer.
  */
 namespace Android.Runtime
@@ -206,6 +207,8 @@ namespace Android.Runtime
             }
             var returns = Signature.ReturnType(signature);
             var property = PropertyName(name, out var isSetter);
+            if (receiver != null && name == "<init>")
+                lock (gate) receiver.Values["<init>"] = args.Select(a => a is IntPtr h ? ValueOf(h) : a).ToArray();
             if (receiver == null || name == "<init>")
                 return Signature.Default(returns);
             if (property != null && isSetter && args.Length > 0)
