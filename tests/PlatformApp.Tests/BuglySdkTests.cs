@@ -25,7 +25,7 @@ namespace PlatformApp.Tests
 {
     public class BuglySdkTests
     {
-        class Received : JObject, IUpgradeStateListener, IBetaPatchListener, IUILifecycleListener, IApplicationLifeCycle
+        class Received : JObject, IUpgradeStateListener, IBetaPatchListener, IUILifecycleListener, IApplicationLifeCycle, ILoadReporter
         {
             public List<object> Values = new List<object>();
             public void OnDownloadCompleted(bool p0) => Values.Add("completed " + p0);
@@ -52,12 +52,23 @@ namespace PlatformApp.Tests
             public void OnLowMemory() => Values.Add("low memory");
             public void OnTerminate() => Values.Add("terminate");
             public void OnTrimMemory(int p0) => Values.Add("trim " + p0);
+            public void OnLoadException(Java.Lang.Throwable p0, int p1) => Values.AddRange(new object[] { p0, p1 });
+            public void OnLoadFileMd5Mismatch(Java.IO.File p0, int p1) { }
+            public void OnLoadFileNotFound(Java.IO.File p0, int p1, bool p2) { }
+            public void OnLoadInterpret(int p0, Java.Lang.Throwable p1) { }
+            public void OnLoadPackageCheckFail(Java.IO.File p0, int p1) { }
+            public void OnLoadPatchInfoCorrupted(string p0, string p1, Java.IO.File p2) { }
+            public void OnLoadPatchListenerReceiveFail(Java.IO.File p0, int p1) { }
+            public void OnLoadPatchVersionChanged(string p0, string p1, Java.IO.File p2, string p3) { }
+            public void OnLoadResult(Java.IO.File p0, int p1, long p2) => Values.Add(p2 + " ms");
         }
 
         class PatchCode : JObject, IPatchListener
         {
             public int OnPatchReceived(string p0) => p0.Length;
         }
+
+        class Loader : AbstractTinkerLoader { }
 
         static T Last<T>(string name, int arg) => (T)JavaSide.CallsTo(name).Last().Args[arg];
 
@@ -82,7 +93,9 @@ namespace PlatformApp.Tests
             JavaSide.CallBack(listener, "onCreate", null, view, null);
             JavaSide.CallBack(listener, "onCreate");
             JavaSide.CallBack(listener, "onTrimMemory", 20);
-            Assert.Equal(new object[] { "upgraded True", "5/10", "rollback", view, "create", "trim 20" }, listener.Values);
+            var error = new TinkerRuntimeException("bad patch");
+            JavaSide.CallBack(listener, "onLoadException", error, -3);
+            Assert.Equal(new object[] { "upgraded True", "5/10", "rollback", view, "create", "trim 20", error, -3 }, listener.Values);
         }
 
         [Fact]
@@ -107,11 +120,10 @@ namespace PlatformApp.Tests
         }
 
         [Fact]
-        public void JavaLoadReporterAndDexStreams_AreCalledThroughInvokers()
+        public void JavaLoaderAndDexStreams_AreCalledThroughInvokers()
         {
-            var error = new TinkerRuntimeException("bad patch");
-            Wrap<ILoadReporter>("com/tencent/tinker/lib/reporter/LoadReporter").OnLoadException(error, -3);
-            Assert.Equal(new object[] { error, -3 }, JavaSide.CallsTo("onLoadException").Last().Args);
+            Assert.IsType<AbstractTinkerLoaderInvoker>(Wrap<AbstractTinkerLoader>("com/tencent/tinker/loader/AbstractTinkerLoader"));
+            Assert.Equal("com/tencent/tinker/loader/AbstractTinkerLoader", JavaSide.Get(new Loader().Handle).ClassName);
 
             var input = Wrap<IByteInput>("com/tencent/tinker/android/dex/util/ByteInput");
             JavaSide.Get(input.Handle).Values["readByte"] = (sbyte)7;
@@ -142,7 +154,12 @@ namespace PlatformApp.Tests
             Assert.Equal(pattern, ShareConstants.ClassNPattern.Handle);
             TinkerTestDexLoad.IsPatch = true;
             Assert.True(TinkerTestDexLoad.IsPatch);
-            Assert.Equal(JavaSide.FindClass("com/tencent/tinker/loader/hotplug/EnvConsts"), EnvConsts.class_ref);
+            var charset = JavaSide.NewObject("java/nio/charset/Charset");
+            JavaSide.SetStatic("com/tencent/tinker/ziputils/ziputil/StandardCharsets", "UTF_8", charset);
+            Assert.Equal(charset, StandardCharsets.Utf8.Handle);
+            Assert.Equal(new[] { "hotplug/EnvConsts", "BuildConfig", "TinkerResourcesKey$V7", "TinkerResourcesKey$V17", "TinkerResourcesKey$V19", "TinkerResourcesKey$V24" }
+                .Select(n => JavaSide.FindClass("com/tencent/tinker/loader/" + n)).Append(JavaSide.FindClass("com/tencent/tinker/ziputils/ziputil/SizeOf")),
+                new[] { EnvConsts.class_ref, BuildConfig.class_ref, TinkerResourcesKey.V7.class_ref, TinkerResourcesKey.V17.class_ref, TinkerResourcesKey.V19.class_ref, TinkerResourcesKey.V24.class_ref, SizeOf.class_ref });
         }
     }
 }
