@@ -61,17 +61,36 @@ namespace Acr.UserDialogs
                 }
             }
 
+            /// <summary>A dialog shows over the activity, so one asked for before the app has a page shows on its first page.</summary>
+            static void OnPage(Action<Page> show)
+            {
+                var application = Application.Current;
+                if (CurrentPage != null || application == null)
+                {
+                    if (CurrentPage != null)
+                        show(CurrentPage);
+                    return;
+                }
+                void Shown(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+                {
+                    if (e.PropertyName != nameof(Application.MainPage) || CurrentPage == null)
+                        return;
+                    application.PropertyChanged -= Shown;
+                    show(CurrentPage);
+                }
+                application.PropertyChanged += Shown;
+            }
+
             public IDisposable Alert(string message, string title = null, string okText = null)
             {
-                CurrentPage?.DisplayAlert(title, message, okText ?? "Ok");
+                OnPage(page => page.DisplayAlert(title, message, okText ?? "Ok"));
                 return Closer.Nothing;
             }
 
             public IDisposable Confirm(ConfirmConfig config)
             {
-                var page = CurrentPage;
-                page?.DisplayAlert(config.Title, config.Message, config.OkText, config.CancelText)
-                    .ContinueWith(t => config.OnAction?.Invoke(t.Result), TaskContinuationOptions.OnlyOnRanToCompletion);
+                OnPage(page => page.DisplayAlert(config.Title, config.Message, config.OkText, config.CancelText)
+                    .ContinueWith(t => config.OnAction?.Invoke(t.Result), TaskContinuationOptions.OnlyOnRanToCompletion));
                 return Closer.Nothing;
             }
 

@@ -131,8 +131,71 @@ namespace Android.App
     [Register("android/app/Activity", DoNotGenerateAcw = true)]
     public class Activity : Android.Content.Context
     {
+        Android.Views.Window window;
+
         public Activity() { }
         protected Activity(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public Android.Views.Window Window => window ?? (window = new Android.Views.Window());
+
+        protected virtual void OnCreate(Android.OS.Bundle savedInstanceState) { }
+        protected virtual void OnStart() { }
+        protected virtual void OnResume() { }
+        protected virtual void OnPause() { }
+        protected virtual void OnStop() { }
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
+
+        /// <summary>The host's user allows what is asked; the answer comes back to the activity.</summary>
+        public void RequestPermissions(string[] permissions, int requestCode)
+        {
+            JavaSide.Invoke("android/app/Activity", "requestPermissions", "([Ljava/lang/String;I)V", Handle, new object[] { permissions, requestCode });
+            foreach (var permission in permissions)
+                AndroidHost.GrantedPermissions.Add(permission);
+            OnRequestPermissionsResult(requestCode, permissions, Array.ConvertAll(permissions, p => Android.Content.PM.Permission.Granted));
+        }
+
+        internal void Launch(Android.OS.Bundle savedInstanceState)
+        {
+            OnCreate(savedInstanceState);
+            OnStart();
+            OnResume();
+        }
+
+        internal void Stop()
+        {
+            OnPause();
+            OnStop();
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public bool ResizeableActivity { get; set; }
+        public string Icon { get; set; }
+        public string Theme { get; set; }
+        public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+        public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ApplicationAttribute : Attribute
+    {
+    }
+
+    [Register("android/app/Application", DoNotGenerateAcw = true)]
+    public class Application : Android.Content.Context
+    {
+        /// <summary>The context of the running application.</summary>
+        public static Android.Content.Context Context { get; private set; }
+
+        protected Application(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+            Context = this;
+        }
+
+        public virtual void OnCreate() { }
     }
 }
 
@@ -145,6 +208,13 @@ namespace Android.Net
     public abstract class Uri : Java.Lang.Object
     {
         protected Uri(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public static Uri Parse(string uriString) => new UriInvoker(JavaSide.NewObject("android/net/Uri", uriString), JniHandleOwnership.TransferLocalRef);
+    }
+
+    internal sealed class UriInvoker : Uri
+    {
+        public UriInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }
 

@@ -25,6 +25,17 @@ namespace Android.Content
     {
         protected Context() { }
         protected Context(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public Context ApplicationContext => Android.App.Application.Context;
+        public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.Device;
+        public Android.Content.PM.PackageManager PackageManager => Android.Content.PM.PackageManager.Installed;
+        public string PackageName => PackageManager.PackageName;
+
+        public Android.Content.PM.Permission CheckSelfPermission(string permission) =>
+            AndroidHost.GrantedPermissions.Contains(permission) ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied;
+
+        public void StartActivity(Intent intent) =>
+            JavaSide.Invoke("android/content/Context", "startActivity", "(Landroid/content/Intent;)V", Handle, new object[] { intent });
     }
 
     internal sealed class ContextInvoker : Context
@@ -35,7 +46,12 @@ namespace Android.Content
     [Register("android/content/Intent", DoNotGenerateAcw = true)]
     public class Intent : Java.Lang.Object
     {
+        public const string ActionView = "android.intent.action.VIEW";
+
         protected Intent(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public Intent(string action, Android.Net.Uri uri) =>
+            JavaSide.Invoke("android/content/Intent", "<init>", "(Ljava/lang/String;Landroid/net/Uri;)V", Handle, new object[] { action, uri });
     }
 
     [Register("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]

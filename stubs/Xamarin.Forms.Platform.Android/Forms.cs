@@ -84,10 +84,10 @@ namespace Xamarin.Forms
             public void QuitApplication() { }
         }
 
-        /// <summary>The app's own files folder, where Forms keeps its image cache.</summary>
+        /// <summary>The app's own files folder (one per program here), where Forms keeps its image cache.</summary>
         sealed class AppFiles : IIsolatedStorageFile
         {
-            internal static readonly string Root = Path.Combine(Path.GetTempPath(), "PlatformApp.files");
+            internal static readonly string Root = Path.Combine(Path.GetTempPath(), (Assembly.GetEntryAssembly()?.GetName().Name ?? "PlatformApp") + ".files");
             static string Full(string path) => Path.Combine(Root, path);
 
             public Task CreateDirectoryAsync(string path) { Directory.CreateDirectory(Full(path)); return Task.CompletedTask; }
