@@ -21,7 +21,8 @@ namespace PlatformApp.Tests
 
         public static App StartApp()
         {
-            Forms.Init(null, null);
+            // As MainActivity starts Forms, with the Android start's IToast and ICallSystem at hand.
+            Forms.Init(new PlatformApp.Droid.MainActivity(), null);
             var app = new App();
             Application.Current = app;
             app.PropertyChanged += (sender, e) =>
