@@ -70,19 +70,17 @@ namespace Android.Content.PM
         internal static readonly PackageManager Installed = new PackageManager();
         static readonly XNamespace android = "http://schemas.android.com/apk/res/android";
 
-        static XElement Manifest => XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root;
+        static XElement manifest;
+
+        static XElement Manifest => manifest ?? (manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root);
 
         internal string PackageName => (string)Manifest.Attribute("package");
 
-        public PackageInfo GetPackageInfo(string packageName, int flags)
+        public PackageInfo GetPackageInfo(string packageName, int flags) => new PackageInfo
         {
-            var manifest = Manifest;
-            return new PackageInfo
-            {
-                VersionName = (string)manifest.Attribute(android + "versionName"),
-                VersionCode = (int?)manifest.Attribute(android + "versionCode") ?? 0,
-            };
-        }
+            VersionName = (string)Manifest.Attribute(android + "versionName"),
+            VersionCode = (int?)Manifest.Attribute(android + "versionCode") ?? 0,
+        };
     }
 }
 

@@ -19,27 +19,19 @@ namespace PlatformApp.Tests
         static HttpListener listener;
         public static string VersionXml;
 
-        public static App StartApp()
+        /// <summary>The Android start's activity, loading the app as MainActivity does.</summary>
+        sealed class Activity : PlatformApp.Droid.MainActivity
         {
-            // As MainActivity starts Forms, with the Android start's IToast and ICallSystem at hand.
-            Forms.Init(new PlatformApp.Droid.MainActivity(), null);
-            var app = new App();
-            Application.Current = app;
-            app.PropertyChanged += (sender, e) =>
-            {
-                if (e.PropertyName == nameof(Application.MainPage))
-                    Render(app.MainPage);
-            };
-            return app;
+            public void Load(Application application) => LoadApplication(application);
         }
 
-        /// <summary>What the platform's renderers do when a page is shown: mark it platform-enabled.</summary>
-        static void Render(Element element)
+        public static App StartApp()
         {
-            if (element is VisualElement visual)
-                typeof(VisualElement).GetProperty("IsPlatformEnabled").GetSetMethod(true).Invoke(visual, new object[] { true });
-            foreach (var child in element.LogicalChildren)
-                Render(child);
+            var activity = new Activity();
+            Forms.Init(activity, null);
+            var app = new App();
+            activity.Load(app);
+            return app;
         }
 
         /// <summary>Serves VersionXml for the download host from this machine; null answers 404.</summary>
