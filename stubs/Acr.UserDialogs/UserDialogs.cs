@@ -64,13 +64,15 @@ namespace Acr.UserDialogs
             /// <summary>A dialog shows over the activity, so one asked for before the app has a page shows on its first page.</summary>
             static void OnPage(Action<Page> show)
             {
-                var application = Application.Current;
-                if (CurrentPage != null || application == null)
+                var page = CurrentPage;
+                if (page != null)
                 {
-                    if (CurrentPage != null)
-                        show(CurrentPage);
+                    show(page);
                     return;
                 }
+                var application = Application.Current;
+                if (application == null)
+                    return;
                 void Shown(object sender, System.ComponentModel.PropertyChangedEventArgs e)
                 {
                     if (e.PropertyName != nameof(Application.MainPage) || CurrentPage == null)
