@@ -43,6 +43,8 @@ AndroidHost.StartApplication<ZenbeviaApplicaiton>();
 var activity = new MainActivity();
 AndroidHost.Launch(activity);
 await Task.WhenAny(answered.Task, Task.Delay(5000));
+for (var waited = 0; waited < 5000 && !JavaSide.CallsTo("startActivity").Any(); waited += 50)
+    await Task.Delay(50);
 
 Console.WriteLine($"permission requests: {string.Join("; ", JavaSide.CallsTo("requestPermissions").Select(c => string.Join(",", (string[])c.Args[0])))}");
 Console.WriteLine($"screen: {App.ScreenWidth} x {App.ScreenHeight}, status bar {App.StatusBarHeight}");

@@ -12,6 +12,9 @@ namespace Android.OS
     {
         public Bundle() { }
         internal Bundle(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public void PutString(string key, string value) =>
+            JavaSide.Invoke("android/os/Bundle", "putString", "(Ljava/lang/String;Ljava/lang/String;)V", Handle, new object[] { JavaSide.ToHandle(key), JavaSide.ToHandle(value) });
     }
 }
 

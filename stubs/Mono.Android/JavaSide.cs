@@ -3,10 +3,11 @@
  * is a handle into a table of JavaInstance records. A call that reaches Java is recorded with its
  * class, JNI name, signature and arguments. A "setX"/"putX"/"addX" call stores its last argument
  * under X (keyed by the arguments before it), and a "getX"/"isX"/"hasX" call, or a field read,
- * gives back what is stored there; any object-returning call that finds nothing makes a new object
- * of the return type and keeps it, so the same call returns the same object again. A constructor
- * keeps its arguments under "<init>". CallBack plays
- * the Java side calling an overridden or implemented method of a C# peer.
+ * gives back what is stored there where it fits the return type (a "hasX" of another value is
+ * true); any object-returning call that finds nothing makes a new object of the return type and
+ * keeps it, so the same call returns the same object again. A constructor keeps its arguments
+ * under "<init>". CallBack plays the Java side calling an overridden or implemented method of a
+ * C# peer.
  */
 namespace Android.Runtime
 {
@@ -216,12 +217,12 @@ namespace Android.Runtime
                 lock (gate) receiver.Values[Key(property, args.Take(args.Length - 1))] = args[args.Length - 1];
                 return Signature.Default(returns);
             }
-            return Read(receiver, Key(property ?? name, args), returns);
+            return Read(receiver, Key(property ?? name, args), returns, property != null && name.StartsWith("has"));
         }
 
         internal static object ReadField(string className, IntPtr self, string field, string type)
         {
-            return Read(self == IntPtr.Zero ? StaticsOf(className) : Get(self), field, type);
+            return Read(self == IntPtr.Zero ? StaticsOf(className) : Get(self), field, type, false);
         }
 
         internal static void WriteField(string className, IntPtr self, string field, object value)
@@ -237,15 +238,26 @@ namespace Android.Runtime
             lock (gate) receiver.Values[key] = value is string || value is IDictionary || value is IList ? ToHandle(value) : value;
         }
 
-        static object Read(JavaInstance receiver, string key, string type)
+        /// <summary>
+        /// What is stored under the key, where it fits the return type. A "has" read of something
+        /// else that is stored answers true; any other read answers as if nothing were stored.
+        /// </summary>
+        static object Read(JavaInstance receiver, string key, string type, bool isHas)
         {
             lock (gate)
             {
-                if (receiver.Values.TryGetValue(key, out var stored))
+                var found = receiver.Values.TryGetValue(key, out var stored);
+                var fallback = Signature.Default(type);
+                if (found && (fallback == null || fallback.GetType() == stored?.GetType()))
                     return stored;
+                if (found && isHas && type == "Z")
+                    return true;
                 if (type.StartsWith("L") && type != "Ljava/lang/String;" || type.StartsWith("["))
-                    return receiver.Values[key] = NewObject(type.StartsWith("[") ? type : type.Substring(1, type.Length - 2));
-                return Signature.Default(type);
+                {
+                    var created = NewObject(type.StartsWith("[") ? type : type.Substring(1, type.Length - 2));
+                    return found ? created : receiver.Values[key] = created;
+                }
+                return fallback;
             }
         }
 

@@ -327,6 +327,7 @@ namespace Android.Runtime
         public static void DeleteLocalRef(IntPtr handle) { }
         public static void DeleteGlobalRef(IntPtr handle) { }
         public static IntPtr NewGlobalRef(IntPtr handle) => handle;
+        public static bool IsSameObject(IntPtr a, IntPtr b) => a == b;
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
         public static IntPtr GetObjectClass(IntPtr handle) => JavaSide.FindClass(JavaSide.Get(handle).ClassName);
         public static string GetClassNameFromInstance(IntPtr handle) => JavaSide.Get(handle)?.ClassName.Replace('/', '.');

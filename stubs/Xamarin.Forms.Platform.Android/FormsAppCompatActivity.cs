@@ -1,7 +1,7 @@
 /*
  * Stand-in for Xamarin.Forms' Android activity: LoadApplication makes the app current and shows
- * its pages (each shown page is marked platform-enabled, as its renderer does); the activity's
- * lifecycle sends the app its start, then sleep and resume.
+ * its pages (each shown page is marked platform-enabled, and the main page is sent Appearing, as
+ * their renderers do); the activity's lifecycle sends the app its start, then sleep and resume.
  */
 namespace Xamarin.Forms.Platform.Android
 {
@@ -17,9 +17,15 @@ namespace Xamarin.Forms.Platform.Android
             application.PropertyChanged += (sender, e) =>
             {
                 if (e.PropertyName == nameof(Application.MainPage))
-                    Render(application.MainPage);
+                    Show(application.MainPage);
             };
-            Render(application.MainPage);
+            Show(application.MainPage);
+        }
+
+        static void Show(Page page)
+        {
+            Render(page);
+            page?.SendAppearing();
         }
 
         protected override void OnStart()

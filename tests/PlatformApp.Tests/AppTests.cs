@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using PlatformApp.Models.Base;
@@ -83,6 +84,8 @@ namespace PlatformApp.Tests
             var app = Host.StartApp();
             var page = new ContentPage();
             app.MainPage = new NavigationPage(page);
+            var busy = new List<bool>();
+            MessagingCenter.Subscribe<Page, bool>(busy, Page.BusySetSignalName, (sender, value) => busy.Add(value));
             using (var alerts = new Host.Alerts { Answer = false })
             {
                 AlertMessage.Alert("hello");
@@ -90,6 +93,7 @@ namespace PlatformApp.Tests
 
                 AlertMessage.Loading(Constants.Loadings.CHANGE_LINE);
                 Assert.True(page.IsBusy);
+                Assert.Equal(new[] { true }, busy);
                 Assert.True(AlertMessage.IsChanging);
                 AlertMessage.HideLoading();
                 Assert.False(page.IsBusy);
