@@ -8,14 +8,14 @@ namespace Com.Tencent.Smtt.Export.External.Interfaces {
 	/// <java-name>com/tencent/smtt/export/external/interfaces/IX5WebSettings$ZoomDensity</java-name>
 		public enum X5WebSettingsZoomDensity {
 		/// <summary>
-		/// All three members share the value 0, so they cannot be told apart by number in switch
-		/// statements or comparisons; only the registered Java name separates them.
+		/// Each member has its own value, so they can be told apart by number in switch
+		/// statements or comparisons; the registered Java name identifies them on the Java side.
 		/// </summary>
 		[global::Android.Runtime.Register ("CLOSE", "()Lcom/tencent/smtt/export/external/interfaces/IX5WebSettings$ZoomDensity;", "")]
 		Close = 0,
 		[global::Android.Runtime.Register ("FAR", "()Lcom/tencent/smtt/export/external/interfaces/IX5WebSettings$ZoomDensity;", "")]
-		Far = 0,
+		Far = 1,
 		[global::Android.Runtime.Register ("MEDIUM", "()Lcom/tencent/smtt/export/external/interfaces/IX5WebSettings$ZoomDensity;", "")]
-		Medium = 0,
+		Medium = 2,
 	}
 }
