@@ -46,8 +46,6 @@ namespace Java.Lang
         public void Dispose()
         {
         }
-
-        public static explicit operator Object(Throwable value) => value == null ? null : new Object(value.Handle, JniHandleOwnership.DoNotTransfer);
     }
 
     [Register("java/lang/Exception", DoNotGenerateAcw = true)]
