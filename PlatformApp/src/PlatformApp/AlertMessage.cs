@@ -28,9 +28,9 @@ namespace PlatformApp
         static long lastToastTicks = 0L;
         static long lastDisplayToastTicks = 0L;
         /// <summary>
-        /// One second, as DateTime ticks are 100 ns.
+        /// One second in DateTime ticks.
         /// </summary>
-        static readonly long FREQUENCY_TOAST = 10000000;
+        static readonly long FREQUENCY_TOAST = TimeSpan.TicksPerSecond;
         static string lastMsg = string.Empty;
 
         internal static void Alert(string msg)
