@@ -41,71 +41,71 @@ namespace Com.Tencent.Smtt.Sdk {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/tencent/smtt/sdk/TbsConfig", typeof (TbsConfig));
 
 		[global::Android.Runtime.RegisterAttribute ("APP_DEMO")]
-		public const string AppDemo = (string) "com.tencent.tbs";
+		public const string AppDemo = "com.tencent.tbs";
 
 		[global::Android.Runtime.RegisterAttribute ("APP_DEMO_TEST")]
-		public const string AppDemoTest = (string) "com.tencent.mtt.sdk.test";
+		public const string AppDemoTest = "com.tencent.mtt.sdk.test";
 
 		[global::Android.Runtime.RegisterAttribute ("APP_QB")]
-		public const string AppQb = (string) "com.tencent.mtt";
+		public const string AppQb = "com.tencent.mtt";
 
 		[global::Android.Runtime.RegisterAttribute ("APP_QQ")]
-		public const string AppQq = (string) "com.tencent.mobileqq";
+		public const string AppQq = "com.tencent.mobileqq";
 
 		[global::Android.Runtime.RegisterAttribute ("APP_QZONE")]
-		public const string AppQzone = (string) "com.qzone";
+		public const string AppQzone = "com.qzone";
 
 		[global::Android.Runtime.RegisterAttribute ("APP_WX")]
-		public const string AppWx = (string) "com.tencent.mm";
+		public const string AppWx = "com.tencent.mm";
 
 		/// <summary>
 		/// These constants are copied into managed code at build time, so a different value in the
 		/// loaded Java class is never seen here.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("DEBUG_QB_INSTALL")]
-		public const bool DebugQbInstall = (bool) false;
+		public const bool DebugQbInstall = false;
 
 		[global::Android.Runtime.RegisterAttribute ("DEBUG_TBS_SDK")]
-		public const bool DebugTbsSdk = (bool) false;
+		public const bool DebugTbsSdk = false;
 
 		[global::Android.Runtime.RegisterAttribute ("IS_TBS_CORE_STATIC_MODE")]
-		public const bool IsTbsCoreStaticMode = (bool) false;
+		public const bool IsTbsCoreStaticMode = false;
 
 		[global::Android.Runtime.RegisterAttribute ("LOAD_TEST_INDEX")]
-		public const int LoadTestIndex = (int) -1;
+		public const int LoadTestIndex = -1;
 
 		[global::Android.Runtime.RegisterAttribute ("LOG_DEBUG")]
-		public const bool LogDebug = (bool) false;
+		public const bool LogDebug = false;
 
 		[global::Android.Runtime.RegisterAttribute ("LOG_VERBOSE")]
-		public const bool LogVerbose = (bool) false;
+		public const bool LogVerbose = false;
 
 		[global::Android.Runtime.RegisterAttribute ("TBS_CTS")]
-		public const bool TbsCts = (bool) false;
+		public const bool TbsCts = false;
 
 		[global::Android.Runtime.RegisterAttribute ("TBS_DEMO_SIMULATE_THIRDAPP")]
-		public const bool TbsDemoSimulateThirdapp = (bool) false;
+		public const bool TbsDemoSimulateThirdapp = false;
 
 		[global::Android.Runtime.RegisterAttribute ("TBS_DEXOPT_SIMULATE_SWITCH")]
-		public const bool TbsDexoptSimulateSwitch = (bool) false;
+		public const bool TbsDexoptSimulateSwitch = false;
 
 		[global::Android.Runtime.RegisterAttribute ("TBS_INCUR_UPDATE_TEST")]
-		public const bool TbsIncurUpdateTest = (bool) false;
+		public const bool TbsIncurUpdateTest = false;
 
 		[global::Android.Runtime.RegisterAttribute ("TBS_LOG")]
-		public const bool TbsLog = (bool) true;
+		public const bool TbsLog = true;
 
 		[global::Android.Runtime.RegisterAttribute ("TBS_LOG_ENCRYPT")]
-		public const bool TbsLogEncrypt = (bool) true;
+		public const bool TbsLogEncrypt = true;
 
 		[global::Android.Runtime.RegisterAttribute ("TBS_NETWORK_SIMULATE_SWITCH")]
-		public const bool TbsNetworkSimulateSwitch = (bool) false;
+		public const bool TbsNetworkSimulateSwitch = false;
 
 		[global::Android.Runtime.RegisterAttribute ("TBS_SDK_VERSIONNAME")]
-		public const string TbsSdkVersionname = (string) "3.3.0.1004";
+		public const string TbsSdkVersionname = "3.3.0.1004";
 
 		[global::Android.Runtime.RegisterAttribute ("TBS_UNZIP_SIMULATE_SWITCH")]
-		public const bool TbsUnzipSimulateSwitch = (bool) false;
+		public const bool TbsUnzipSimulateSwitch = false;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsConfig']/constructor[@name='TbsConfig' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe TbsConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

@@ -14,163 +14,163 @@ namespace Com.Tencent.Smtt.Sdk
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_APP_METADATA']"
 			[global::Android.Runtime.Register ("KEY_APP_METADATA")]
-			public const string KeyAppMetadata = (string) "app_metadata";
+			public const string KeyAppMetadata = "app_metadata";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_APP_VERSIONCODE']"
 			[global::Android.Runtime.Register ("KEY_APP_VERSIONCODE")]
-			public const string KeyAppVersioncode = (string) "app_versioncode";
+			public const string KeyAppVersioncode = "app_versioncode";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_APP_VERSIONCODE_FOR_SWITCH']"
 			[global::Android.Runtime.Register ("KEY_APP_VERSIONCODE_FOR_SWITCH")]
-			public const string KeyAppVersioncodeForSwitch = (string) "app_versioncode_for_switch";
+			public const string KeyAppVersioncodeForSwitch = "app_versioncode_for_switch";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_APP_VERSIONNAME']"
 			[global::Android.Runtime.Register ("KEY_APP_VERSIONNAME")]
-			public const string KeyAppVersionname = (string) "app_versionname";
+			public const string KeyAppVersionname = "app_versionname";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_BACKUPCORE_DELFILELIST']"
 			[global::Android.Runtime.Register ("KEY_BACKUPCORE_DELFILELIST")]
-			public const string KeyBackupcoreDelfilelist = (string) "backupcore_delfilelist";
+			public const string KeyBackupcoreDelfilelist = "backupcore_delfilelist";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DECOUPLECOREVERSION']"
 			[global::Android.Runtime.Register ("KEY_DECOUPLECOREVERSION")]
-			public const string KeyDecouplecoreversion = (string) "tbs_decouplecoreversion";
+			public const string KeyDecouplecoreversion = "tbs_decouplecoreversion";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DESkEY_TOKEN']"
 			[global::Android.Runtime.Register ("KEY_DESkEY_TOKEN")]
-			public const string KEYDESkEYTOKEN = (string) "tbs_deskey_token";
+			public const string KEYDESkEYTOKEN = "tbs_deskey_token";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DEVICE_CPUABI']"
 			[global::Android.Runtime.Register ("KEY_DEVICE_CPUABI")]
-			public const string KeyDeviceCpuabi = (string) "device_cpuabi";
+			public const string KeyDeviceCpuabi = "device_cpuabi";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOADDECOUPLECORE']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOADDECOUPLECORE")]
-			public const string KeyDownloaddecouplecore = (string) "tbs_downloaddecouplecore";
+			public const string KeyDownloaddecouplecore = "tbs_downloaddecouplecore";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOADURL_LIST']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOADURL_LIST")]
-			public const string KeyDownloadurlList = (string) "tbs_downloadurl_list";
+			public const string KeyDownloadurlList = "tbs_downloadurl_list";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_FAILED_MAX_RETRYTIMES']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_FAILED_MAX_RETRYTIMES")]
-			public const string KeyDownloadFailedMaxRetrytimes = (string) "tbs_download_failed_max_retrytimes";
+			public const string KeyDownloadFailedMaxRetrytimes = "tbs_download_failed_max_retrytimes";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_FAILED_RETRYTIMES']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_FAILED_RETRYTIMES")]
-			public const string KeyDownloadFailedRetrytimes = (string) "tbs_download_failed_retrytimes";
+			public const string KeyDownloadFailedRetrytimes = "tbs_download_failed_retrytimes";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_INTERRUPT_CODE']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_INTERRUPT_CODE")]
-			public const string KeyDownloadInterruptCode = (string) "tbs_download_interrupt_code";
+			public const string KeyDownloadInterruptCode = "tbs_download_interrupt_code";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_INTERRUPT_CODE_REASON']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_INTERRUPT_CODE_REASON")]
-			public const string KeyDownloadInterruptCodeReason = (string) "tbs_download_interrupt_code_reason";
+			public const string KeyDownloadInterruptCodeReason = "tbs_download_interrupt_code_reason";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_INTERRUPT_TIME']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_INTERRUPT_TIME")]
-			public const string KeyDownloadInterruptTime = (string) "tbs_download_interrupt_time";
+			public const string KeyDownloadInterruptTime = "tbs_download_interrupt_time";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_MAXFLOW']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_MAXFLOW")]
-			public const string KeyDownloadMaxflow = (string) "tbs_download_maxflow";
+			public const string KeyDownloadMaxflow = "tbs_download_maxflow";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_MIN_FREE_SPACE']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_MIN_FREE_SPACE")]
-			public const string KeyDownloadMinFreeSpace = (string) "tbs_download_min_free_space";
+			public const string KeyDownloadMinFreeSpace = "tbs_download_min_free_space";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_SINGLE_TIMEOUT']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_SINGLE_TIMEOUT")]
-			public const string KeyDownloadSingleTimeout = (string) "tbs_single_timeout";
+			public const string KeyDownloadSingleTimeout = "tbs_single_timeout";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_SUCCESS_MAX_RETRYTIMES']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_SUCCESS_MAX_RETRYTIMES")]
-			public const string KeyDownloadSuccessMaxRetrytimes = (string) "tbs_download_success_max_retrytimes";
+			public const string KeyDownloadSuccessMaxRetrytimes = "tbs_download_success_max_retrytimes";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_DOWNLOAD_SUCCESS_RETRYTIMES']"
 			[global::Android.Runtime.Register ("KEY_DOWNLOAD_SUCCESS_RETRYTIMES")]
-			public const string KeyDownloadSuccessRetrytimes = (string) "tbs_download_success_retrytimes";
+			public const string KeyDownloadSuccessRetrytimes = "tbs_download_success_retrytimes";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_FULL_PACKAGE']"
 			[global::Android.Runtime.Register ("KEY_FULL_PACKAGE")]
-			public const string KeyFullPackage = (string) "request_full_package";
+			public const string KeyFullPackage = "request_full_package";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_INSTALL_INTERRUPT_CODE']"
 			[global::Android.Runtime.Register ("KEY_INSTALL_INTERRUPT_CODE")]
-			public const string KeyInstallInterruptCode = (string) "tbs_install_interrupt_code";
+			public const string KeyInstallInterruptCode = "tbs_install_interrupt_code";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_IS_OVERSEA']"
 			[global::Android.Runtime.Register ("KEY_IS_OVERSEA")]
-			public const string KeyIsOversea = (string) "is_oversea";
+			public const string KeyIsOversea = "is_oversea";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_LAST_CHECK']"
 			[global::Android.Runtime.Register ("KEY_LAST_CHECK")]
-			public const string KeyLastCheck = (string) "last_check";
+			public const string KeyLastCheck = "last_check";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_LAST_DOWNLOAD_DECOUPLE_CORE']"
 			[global::Android.Runtime.Register ("KEY_LAST_DOWNLOAD_DECOUPLE_CORE")]
-			public const string KeyLastDownloadDecoupleCore = (string) "last_download_decouple_core";
+			public const string KeyLastDownloadDecoupleCore = "last_download_decouple_core";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_LAST_THIRDAPP_SENDREQUEST_COREVERSION']"
 			[global::Android.Runtime.Register ("KEY_LAST_THIRDAPP_SENDREQUEST_COREVERSION")]
-			public const string KeyLastThirdappSendrequestCoreversion = (string) "last_thirdapp_sendrequest_coreversion";
+			public const string KeyLastThirdappSendrequestCoreversion = "last_thirdapp_sendrequest_coreversion";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_NEEDDOWNLOAD']"
 			[global::Android.Runtime.Register ("KEY_NEEDDOWNLOAD")]
-			public const string KeyNeeddownload = (string) "tbs_needdownload";
+			public const string KeyNeeddownload = "tbs_needdownload";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_RESPONSECODE']"
 			[global::Android.Runtime.Register ("KEY_RESPONSECODE")]
-			public const string KeyResponsecode = (string) "tbs_responsecode";
+			public const string KeyResponsecode = "tbs_responsecode";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_RETRY_INTERVAL']"
 			[global::Android.Runtime.Register ("KEY_RETRY_INTERVAL")]
-			public const string KeyRetryInterval = (string) "retry_interval";
+			public const string KeyRetryInterval = "retry_interval";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_STOP_PRE_OAT']"
 			[global::Android.Runtime.Register ("KEY_STOP_PRE_OAT")]
-			public const string KeyStopPreOat = (string) "tbs_stop_preoat";
+			public const string KeyStopPreOat = "tbs_stop_preoat";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_SWITCH_BACKUPCORE_ENABLE']"
 			[global::Android.Runtime.Register ("KEY_SWITCH_BACKUPCORE_ENABLE")]
-			public const string KeySwitchBackupcoreEnable = (string) "switch_backupcore_enable";
+			public const string KeySwitchBackupcoreEnable = "switch_backupcore_enable";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_TBSAPKFILESIZE']"
 			[global::Android.Runtime.Register ("KEY_TBSAPKFILESIZE")]
-			public const string KeyTbsapkfilesize = (string) "tbs_apkfilesize";
+			public const string KeyTbsapkfilesize = "tbs_apkfilesize";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_TBSAPK_MD5']"
 			[global::Android.Runtime.Register ("KEY_TBSAPK_MD5")]
-			public const string KeyTbsapkMd5 = (string) "tbs_apk_md5";
+			public const string KeyTbsapkMd5 = "tbs_apk_md5";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_TBSDOWNLOADURL']"
 			[global::Android.Runtime.Register ("KEY_TBSDOWNLOADURL")]
-			public const string KeyTbsdownloadurl = (string) "tbs_downloadurl";
+			public const string KeyTbsdownloadurl = "tbs_downloadurl";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_TBSDOWNLOAD_FLOW']"
 			[global::Android.Runtime.Register ("KEY_TBSDOWNLOAD_FLOW")]
-			public const string KeyTbsdownloadFlow = (string) "tbs_downloadflow";
+			public const string KeyTbsdownloadFlow = "tbs_downloadflow";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_TBSDOWNLOAD_STARTTIME']"
 			[global::Android.Runtime.Register ("KEY_TBSDOWNLOAD_STARTTIME")]
-			public const string KeyTbsdownloadStarttime = (string) "tbs_downloadstarttime";
+			public const string KeyTbsdownloadStarttime = "tbs_downloadstarttime";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_TBS_DOWNLOAD_V']"
 			[global::Android.Runtime.Register ("KEY_TBS_DOWNLOAD_V")]
-			public const string KeyTbsDownloadV = (string) "tbs_download_version";
+			public const string KeyTbsDownloadV = "tbs_download_version";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_TBS_DOWNLOAD_V_TYPE']"
 			[global::Android.Runtime.Register ("KEY_TBS_DOWNLOAD_V_TYPE")]
-			public const string KeyTbsDownloadVType = (string) "tbs_download_version_type";
+			public const string KeyTbsDownloadVType = "tbs_download_version_type";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_USE_BACKUP_VERSION']"
 			[global::Android.Runtime.Register ("KEY_USE_BACKUP_VERSION")]
-			public const string KeyUseBackupVersion = (string) "use_backup_version";
+			public const string KeyUseBackupVersion = "use_backup_version";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig.TbsConfigKey']/field[@name='KEY_USE_BUGLY']"
 			[global::Android.Runtime.Register ("KEY_USE_BUGLY")]
-			public const string KeyUseBugly = (string) "tbs_use_bugly";
+			public const string KeyUseBugly = "tbs_use_bugly";
 
 			/// <summary>
 			/// An internal constructor means no code outside this assembly can subclass the type.
@@ -205,43 +205,43 @@ namespace Com.Tencent.Smtt.Sdk
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='CMD_ID_DOWNLOAD_FILE']"
 		[global::Android.Runtime.Register ("CMD_ID_DOWNLOAD_FILE")]
-		public const int CmdIdDownloadFile = (int) 101;
+		public const int CmdIdDownloadFile = 101;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='CMD_ID_FILE_UPLOAD']"
 		[global::Android.Runtime.Register ("CMD_ID_FILE_UPLOAD")]
-		public const int CmdIdFileUpload = (int) 100;
+		public const int CmdIdFileUpload = 100;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='DEFAULT_RETRY_INTERVAL_SEC']"
 		[global::Android.Runtime.Register ("DEFAULT_RETRY_INTERVAL_SEC")]
-		public const long DefaultRetryIntervalSec = (long) 86400L;
+		public const long DefaultRetryIntervalSec = 86400L;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='ERROR_DOWNLOAD']"
 		[global::Android.Runtime.Register ("ERROR_DOWNLOAD")]
-		public const int ErrorDownload = (int) 2;
+		public const int ErrorDownload = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='ERROR_INSTALL']"
 		[global::Android.Runtime.Register ("ERROR_INSTALL")]
-		public const int ErrorInstall = (int) 5;
+		public const int ErrorInstall = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='ERROR_LOAD']"
 		[global::Android.Runtime.Register ("ERROR_LOAD")]
-		public const int ErrorLoad = (int) 6;
+		public const int ErrorLoad = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='ERROR_NONE']"
 		[global::Android.Runtime.Register ("ERROR_NONE")]
-		public const int ErrorNone = (int) 1;
+		public const int ErrorNone = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='ERROR_REPORTED']"
 		[global::Android.Runtime.Register ("ERROR_REPORTED")]
-		public const int ErrorReported = (int) 0;
+		public const int ErrorReported = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='ERROR_UNZIP']"
 		[global::Android.Runtime.Register ("ERROR_UNZIP")]
-		public const int ErrorUnzip = (int) 4;
+		public const int ErrorUnzip = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='ERROR_VERIFY']"
 		[global::Android.Runtime.Register ("ERROR_VERIFY")]
-		public const int ErrorVerify = (int) 3;
+		public const int ErrorVerify = 3;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.smtt.sdk']/class[@name='TbsDownloadConfig']/field[@name='mPreferences']"
 		[Register ("mPreferences")]
 		public global::Android.Content.ISharedPreferences? MPreferences {

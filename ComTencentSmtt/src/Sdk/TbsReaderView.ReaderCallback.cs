@@ -99,127 +99,127 @@ namespace Com.Tencent.Smtt.Sdk {
 		public abstract class ReaderCallback : global::Java.Lang.Object {
 
 			[global::Android.Runtime.Register ("COPY_SELECT_TEXT")]
-			public const int CopySelectText = (int) 5003;
+			public const int CopySelectText = 5003;
 
 			[global::Android.Runtime.Register ("GET_BAR_ANIMATING")]
-			public const int GetBarAnimating = (int) 5000;
+			public const int GetBarAnimating = 5000;
 
 			[global::Android.Runtime.Register ("GET_BAR_ISSHOWING")]
-			public const int GetBarIsshowing = (int) 5024;
+			public const int GetBarIsshowing = 5024;
 
 			[global::Android.Runtime.Register ("HIDDEN_BAR")]
-			public const int HiddenBar = (int) 5001;
+			public const int HiddenBar = 5001;
 
 			[global::Android.Runtime.Register ("INSTALL_QB")]
-			public const int InstallQb = (int) 5011;
+			public const int InstallQb = 5011;
 
 			[global::Android.Runtime.Register ("NOTIFY_CANDISPLAY")]
-			public const int NotifyCandisplay = (int) 12;
+			public const int NotifyCandisplay = 12;
 
 			[global::Android.Runtime.Register ("NOTIFY_ERRORCODE")]
-			public const int NotifyErrorcode = (int) 19;
+			public const int NotifyErrorcode = 19;
 
 			[global::Android.Runtime.Register ("READER_OPEN_QQ_FILE_LIST")]
-			public const int ReaderOpenQqFileList = (int) 5031;
+			public const int ReaderOpenQqFileList = 5031;
 
 			[global::Android.Runtime.Register ("READER_PDF_LIST")]
-			public const int ReaderPdfList = (int) 5008;
+			public const int ReaderPdfList = 5008;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_ACTIVITY_PAUSE")]
-			public const int ReaderPluginActivityPause = (int) 5032;
+			public const int ReaderPluginActivityPause = 5032;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_CANLOAD")]
-			public const int ReaderPluginCanload = (int) 5013;
+			public const int ReaderPluginCanload = 5013;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_COMMAND_FIXSCREEN")]
-			public const int ReaderPluginCommandFixscreen = (int) 5015;
+			public const int ReaderPluginCommandFixscreen = 5015;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_COMMAND_PDF_LIST")]
-			public const int ReaderPluginCommandPdfList = (int) 5036;
+			public const int ReaderPluginCommandPdfList = 5036;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_COMMAND_PPT_PLAYER")]
-			public const int ReaderPluginCommandPptPlayer = (int) 5035;
+			public const int ReaderPluginCommandPptPlayer = 5035;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_COMMAND_ROTATESCREEN")]
-			public const int ReaderPluginCommandRotatescreen = (int) 5018;
+			public const int ReaderPluginCommandRotatescreen = 5018;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_COMMAND_TEXT_FIND")]
-			public const int ReaderPluginCommandTextFind = (int) 5038;
+			public const int ReaderPluginCommandTextFind = 5038;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_COMMAND_TEXT_FIND_CLEAR")]
-			public const int ReaderPluginCommandTextFindClear = (int) 5041;
+			public const int ReaderPluginCommandTextFindClear = 5041;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_COMMAND_TEXT_FIND_NEXT")]
-			public const int ReaderPluginCommandTextFindNext = (int) 5039;
+			public const int ReaderPluginCommandTextFindNext = 5039;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_COMMAND_TEXT_FIND_PREV")]
-			public const int ReaderPluginCommandTextFindPrev = (int) 5040;
+			public const int ReaderPluginCommandTextFindPrev = 5040;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_DOWNLOADING")]
-			public const int ReaderPluginDownloading = (int) 5014;
+			public const int ReaderPluginDownloading = 5014;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_RES_DOC_GUIDE")]
-			public const int ReaderPluginResDocGuide = (int) 5029;
+			public const int ReaderPluginResDocGuide = 5029;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_RES_FIXSCREEN_NORMAL")]
-			public const int ReaderPluginResFixscreenNormal = (int) 5016;
+			public const int ReaderPluginResFixscreenNormal = 5016;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_RES_FIXSCREEN_PRESS")]
-			public const int ReaderPluginResFixscreenPress = (int) 5017;
+			public const int ReaderPluginResFixscreenPress = 5017;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_RES_PDF_GUIDE")]
-			public const int ReaderPluginResPdfGuide = (int) 5023;
+			public const int ReaderPluginResPdfGuide = 5023;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_RES_PPT_GUIDE")]
-			public const int ReaderPluginResPptGuide = (int) 5021;
+			public const int ReaderPluginResPptGuide = 5021;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_RES_ROTATESCREEN_NORMAL")]
-			public const int ReaderPluginResRotatescreenNormal = (int) 5019;
+			public const int ReaderPluginResRotatescreenNormal = 5019;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_RES_ROTATESCREEN_PRESS")]
-			public const int ReaderPluginResRotatescreenPress = (int) 5020;
+			public const int ReaderPluginResRotatescreenPress = 5020;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_RES_TXT_GUIDE")]
-			public const int ReaderPluginResTxtGuide = (int) 5022;
+			public const int ReaderPluginResTxtGuide = 5022;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_SO_ERR")]
-			public const int ReaderPluginSoErr = (int) 5025;
+			public const int ReaderPluginSoErr = 5025;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_SO_INTO_START")]
-			public const int ReaderPluginSoIntoStart = (int) 5027;
+			public const int ReaderPluginSoIntoStart = 5027;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_SO_PROGRESS")]
-			public const int ReaderPluginSoProgress = (int) 5028;
+			public const int ReaderPluginSoProgress = 5028;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_SO_VERSION")]
-			public const int ReaderPluginSoVersion = (int) 5030;
+			public const int ReaderPluginSoVersion = 5030;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_STATUS")]
-			public const int ReaderPluginStatus = (int) 5012;
+			public const int ReaderPluginStatus = 5012;
 
 			[global::Android.Runtime.Register ("READER_PLUGIN_TEXT_FIND_RESULT")]
-			public const int ReaderPluginTextFindResult = (int) 5042;
+			public const int ReaderPluginTextFindResult = 5042;
 
 			[global::Android.Runtime.Register ("READER_PPT_PLAY_MODEL")]
-			public const int ReaderPptPlayModel = (int) 5009;
+			public const int ReaderPptPlayModel = 5009;
 
 			[global::Android.Runtime.Register ("READER_SEARCH_IN_DOCUMENT")]
-			public const int ReaderSearchInDocument = (int) 5026;
+			public const int ReaderSearchInDocument = 5026;
 
 			[global::Android.Runtime.Register ("READER_TOAST")]
-			public const int ReaderToast = (int) 5005;
+			public const int ReaderToast = 5005;
 
 			[global::Android.Runtime.Register ("READER_TXT_READING_MODEL")]
-			public const int ReaderTxtReadingModel = (int) 5010;
+			public const int ReaderTxtReadingModel = 5010;
 
 			[global::Android.Runtime.Register ("SEARCH_SELECT_TEXT")]
-			public const int SearchSelectText = (int) 5004;
+			public const int SearchSelectText = 5004;
 
 			[global::Android.Runtime.Register ("SHOW_BAR")]
-			public const int ShowBar = (int) 5002;
+			public const int ShowBar = 5002;
 
 			[global::Android.Runtime.Register ("SHOW_DIALOG")]
-			public const int ShowDialog = (int) 5006;
+			public const int ShowDialog = 5006;
 
 			internal ReaderCallback ()
 			{

@@ -25,16 +25,16 @@ namespace Com.Tencent.Smtt.Sdk {
 		public const string KeyTempPath = "tempPath";
 
 		[global::Android.Runtime.Register ("READER_CHANNEL_DOC_ID")]
-		public const int ReaderChannelDocId = (int) 10965;
+		public const int ReaderChannelDocId = 10965;
 
 		[global::Android.Runtime.Register ("READER_CHANNEL_PDF_ID")]
-		public const int ReaderChannelPdfId = (int) 10834;
+		public const int ReaderChannelPdfId = 10834;
 
 		[global::Android.Runtime.Register ("READER_CHANNEL_PPT_ID")]
-		public const int ReaderChannelPptId = (int) 10833;
+		public const int ReaderChannelPptId = 10833;
 
 		[global::Android.Runtime.Register ("READER_CHANNEL_TXT_ID")]
-		public const int ReaderChannelTxtId = (int) 10835;
+		public const int ReaderChannelTxtId = 10835;
 
 		[global::Android.Runtime.Register ("READER_STATISTICS_COUNT_CANCEL_LOADED_BTN")]
 		public const string ReaderStatisticsCountCancelLoadedBtn = "AHNG802";

@@ -372,27 +372,27 @@ namespace Com.Tencent.Tinker.Ziputils.Ziputil {
 	public sealed class SizeOf : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.ziputils.ziputil']/class[@name='SizeOf']/field[@name='CHAR']"
 		[global::Android.Runtime.Register ("CHAR")]
-		public const int Char = (int) 2;
+		public const int Char = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.ziputils.ziputil']/class[@name='SizeOf']/field[@name='DOUBLE']"
 		[global::Android.Runtime.Register ("DOUBLE")]
-		public const int Double = (int) 8;
+		public const int Double = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.ziputils.ziputil']/class[@name='SizeOf']/field[@name='FLOAT']"
 		[global::Android.Runtime.Register ("FLOAT")]
-		public const int Float = (int) 4;
+		public const int Float = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.ziputils.ziputil']/class[@name='SizeOf']/field[@name='INT']"
 		[global::Android.Runtime.Register ("INT")]
-		public const int Int = (int) 4;
+		public const int Int = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.ziputils.ziputil']/class[@name='SizeOf']/field[@name='LONG']"
 		[global::Android.Runtime.Register ("LONG")]
-		public const int Long = (int) 8;
+		public const int Long = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.ziputils.ziputil']/class[@name='SizeOf']/field[@name='SHORT']"
 		[global::Android.Runtime.Register ("SHORT")]
-		public const int Short = (int) 2;
+		public const int Short = 2;
 
 		internal static new IntPtr class_ref {
 			get {
@@ -539,31 +539,31 @@ namespace Com.Tencent.Tinker.Loader {
 	public sealed class BuildConfig : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader']/class[@name='BuildConfig']/field[@name='APPLICATION_ID']"
 		[global::Android.Runtime.Register ("APPLICATION_ID")]
-		public const string ApplicationId = (string) "com.tencent.tinker.loader";
+		public const string ApplicationId = "com.tencent.tinker.loader";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[global::Android.Runtime.Register ("FLAVOR")]
-		public const string Flavor = (string) "";
+		public const string Flavor = "";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader']/class[@name='BuildConfig']/field[@name='TINKER_VERSION']"
 		[global::Android.Runtime.Register ("TINKER_VERSION")]
-		public const string TinkerVersion = (string) "1.9.1";
+		public const string TinkerVersion = "1.9.1";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 		[global::Android.Runtime.Register ("VERSION_CODE")]
-		public const int VersionCode = (int) -1;
+		public const int VersionCode = -1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 		[global::Android.Runtime.Register ("VERSION_NAME")]
-		public const string VersionName = (string) "";
+		public const string VersionName = "";
 
 		internal static new IntPtr class_ref {
 			get {

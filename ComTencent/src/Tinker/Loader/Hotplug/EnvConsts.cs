@@ -16,19 +16,19 @@ namespace Com.Tencent.Tinker.Loader.Hotplug {
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader.hotplug']/class[@name='EnvConsts']/field[@name='ACTIVITY_MANAGER_SRVNAME']"
 		[global::Android.Runtime.Register ("ACTIVITY_MANAGER_SRVNAME")]
-		public const string ActivityManagerSrvname = (string) "activity";
+		public const string ActivityManagerSrvname = "activity";
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader.hotplug']/class[@name='EnvConsts']/field[@name='INCCOMPONENT_META_FILE']"
 		[global::Android.Runtime.Register ("INCCOMPONENT_META_FILE")]
-		public const string InccomponentMetaFile = (string) "assets/inc_component_meta.txt";
+		public const string InccomponentMetaFile = "assets/inc_component_meta.txt";
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader.hotplug']/class[@name='EnvConsts']/field[@name='INTENT_EXTRA_OLD_COMPONENT']"
 		[global::Android.Runtime.Register ("INTENT_EXTRA_OLD_COMPONENT")]
-		public const string IntentExtraOldComponent = (string) "tinker_iek_old_component";
+		public const string IntentExtraOldComponent = "tinker_iek_old_component";
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.tinker.loader.hotplug']/class[@name='EnvConsts']/field[@name='PACKAGE_MANAGER_SRVNAME']"
 		[global::Android.Runtime.Register ("PACKAGE_MANAGER_SRVNAME")]
-		public const string PackageManagerSrvname = (string) "package";
+		public const string PackageManagerSrvname = "package";
 
 		/// <summary>
 		/// JNI class handle owned by _members; ThresholdClass returns it, and callers must not
