@@ -37,7 +37,7 @@ namespace Com.Tencent.Tinker.Lib.Reporter {
 		public unsafe void OnLoadException (global::Java.Lang.Throwable p0, int p1)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JniArgumentValue (p1);
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("onLoadException.(Ljava/lang/Throwable;I)V", this, __args);
 		}
@@ -114,7 +114,7 @@ namespace Com.Tencent.Tinker.Lib.Reporter {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (p0);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod ("onLoadInterpret.(ILjava/lang/Throwable;)V", this, __args);
 		}
 

@@ -78,7 +78,7 @@ namespace Com.Tencent.Tinker.Loader.Hotplug {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null cause becomes a zero handle, which Java receives as null. Otherwise the
 			// cause's handle is only lent for the call, so p0 keeps ownership of it.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);

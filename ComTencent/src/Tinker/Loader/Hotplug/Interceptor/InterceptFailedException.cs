@@ -54,7 +54,7 @@ namespace Com.Tencent.Tinker.Loader.Hotplug.Interceptor {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null cause is passed as Java null; otherwise the cause's handle is lent, not
 			// transferred.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", GetType (), __args);
 			// Must run before FinishCreateInstance so the peer exists while the Java constructor
 			// runs.
